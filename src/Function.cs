@@ -23,13 +23,12 @@ public class Convert
 
             else if (Pressure_Unity == "Pascal")
             {
-                _Pressure *= Math.Pow(5, 10);
                 return _Pressure;
             }
 
             else if (Pressure_Unity == "KiloPascal")
             {
-                _Pressure /= KiloPascal_CONVERT;
+                _Pressure *= KiloPascal_CONVERT;
                 return _Pressure;
             }
         }

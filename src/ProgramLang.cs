@@ -35,7 +35,7 @@ public static class ProgramLang
         public static string[] Height_Inlet = new string[] { "Enter Aspiration Height :", "Entrer la Hauteur d'Aspiration :" };
         public static string[] Height_Inlet_Result = new string[] { "Aspiration Height :", "Hauteur à l'Aspiration" };
         public static string[] Height_Outlet = new string[] { "Discharge Height :", "Hauteur au Refoulement :" };
-        public static string[] Height_Outlet_Result = new string[] { "Aspiration Height :", "Hauteur à l'Aspiration :" };
+        public static string[] Height_Outlet_Result = new string[] { "Discharge Height :", "Hauteur au Refoulement :" };
 
 
         public static string[] Velocity_Inlet = new string[] { "Enter fluid Velocity on Aspiration :", "Entrer la vitesse du fluide à l'Aspiration :" };
@@ -51,7 +51,7 @@ public static class ProgramLang
         /// Look these entries up by their exact field names, including spelling, since screens
         /// refer to them by name.
         /// </summary>
-        public static string[] Flow_Intlet = new string[] { "Enter Flow on Aspiration :", "Entrer la vitesse du fluide au Refoulement :" };
+        public static string[] Flow_Intlet = new string[] { "Enter Flow on Aspiration :", "Entrer le Débit à l'Aspiration :" };
         public static string[] Flow_Inlet_Result = new string[] { "Flow on Aspiration :", "Débit à l'Aspiration :" };
         public static string[] Flow_Outlet = new string[] { "Enter Flow on Discharge :", "Entrer la vitesse du fluide au Refoulement :" };
         public static string[] Flow_Outlet_Result = new string[] { "Enter Flow on Discharge :", "Débit au Refoulement :" };

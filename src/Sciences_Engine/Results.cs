@@ -6,6 +6,8 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Sciences_Engine
 {
+    using Convert = System.Convert;
+
     /// <summary>
     /// The window has no control box, so Close_Button is its only close control.
     /// </summary>
@@ -75,7 +77,7 @@ namespace Sciences_Engine
             double N_Motor = Convert.ToDouble(Main.N_Motor.Text);
 
             double UP_Pump_Test = HydroStat.UP_Pump(Q, p_i, P_c, p_o, v_i, v_o, h_i, h_o, Rho, D_i, D_o);
-            double Pressure_Inlet_Test = HydroStat.Pressure_Inlet(p_o, Rho, h_i, v_o, v_i, v_o, 0, 0);
+            double Pressure_Inlet_Test = HydroStat.Pressure_Inlet(p_o, Rho, h_i, h_o, v_i, v_o, 0, 0);
             double Pressure_Outlet_Test = HydroStat.Pressure_Outlet(p_i, Rho, h_i, h_o, v_i, v_o, 0, 0);
             double Velocity_Inlet_Test = HydroStat.Velocity_Inlet(Q, D_i);
             double Velocity_Outlet_Test = HydroStat.Velocity_Outlet(Q, D_o);
@@ -169,7 +171,7 @@ namespace Sciences_Engine
             Pressure_Outlet_Label.Name = "Pressure_Outlet_Label";
             Pressure_Outlet_Label.Size = new System.Drawing.Size(122, 16);
             Pressure_Outlet_Label.TabIndex = 0;
-            Pressure_Outlet_Label.Text = (string)ProgramLang.HydroStat.Pressure_Outlet[Settings.LangCode()] + " " + Pressure_Outlet_Test + "Pascal";
+            Pressure_Outlet_Label.Text = (string)ProgramLang.HydroStat.Pressure_Outlet_Result[Settings.LangCode()] + " " + Pressure_Outlet_Test + "Pascal";
             // Pressure_Inlet_Label
             Pressure_Inlet_Label.AutoSize = true;
             Pressure_Inlet_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));

@@ -53,8 +53,8 @@ public static class ProgramLang
         /// </summary>
         public static string[] Flow_Intlet = new string[] { "Enter Flow on Aspiration :", "Entrer le Débit à l'Aspiration :" };
         public static string[] Flow_Inlet_Result = new string[] { "Flow on Aspiration :", "Débit à l'Aspiration :" };
-        public static string[] Flow_Outlet = new string[] { "Enter Flow on Discharge :", "Entrer la vitesse du fluide au Refoulement :" };
-        public static string[] Flow_Outlet_Result = new string[] { "Enter Flow on Discharge :", "Débit au Refoulement :" };
+        public static string[] Flow_Outlet = new string[] { "Enter Flow on Discharge :", "Entrer le Débit au Refoulement :" };
+        public static string[] Flow_Outlet_Result = new string[] { "Flow on Discharge :", "Débit au Refoulement :" };
 
 
         public static string[] UP_Pump_Result = new string[] { "Required Power [Pump] :", "Puissance Requise [Pompe] :" };

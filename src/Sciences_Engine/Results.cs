@@ -65,7 +65,7 @@ namespace Sciences_Engine
             double Q = Convert.ToDouble(Main.Q_Box.Text);
             double p_i = Convert.ToDouble(Main.Pressure_Inlet.Text);
             double p_o = Convert.ToDouble(Main.Pressure_Outlet.Text);
-            double P_c = Convert.ToDouble(HydroStat.Column_Pressure(Convert.ToDouble(Main.Height_Inlet.Text), Convert.ToDouble(Main.Rho.Text)));
+            double P_c = HydroStat.Column_Pressure(Convert.ToDouble(Main.Height_Inlet.Text), Convert.ToDouble(Main.Rho.Text));
             double Rho = Convert.ToDouble(Main.Rho.Text);
             double v_i = Convert.ToDouble(Main.Velocity_Inlet.Text);
             double v_o = Convert.ToDouble(Main.Velocity_Outlet.Text);
@@ -171,7 +171,7 @@ namespace Sciences_Engine
             Pressure_Outlet_Label.Name = "Pressure_Outlet_Label";
             Pressure_Outlet_Label.Size = new System.Drawing.Size(122, 16);
             Pressure_Outlet_Label.TabIndex = 0;
-            Pressure_Outlet_Label.Text = (string)ProgramLang.HydroStat.Pressure_Outlet_Result[Settings.LangCode()] + " " + Pressure_Outlet_Test + "Pascal";
+            Pressure_Outlet_Label.Text = ProgramLang.HydroStat.Pressure_Outlet_Result[Settings.LangCode()] + " " + Pressure_Outlet_Test + "Pascal";
             // Pressure_Inlet_Label
             Pressure_Inlet_Label.AutoSize = true;
             Pressure_Inlet_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -180,7 +180,7 @@ namespace Sciences_Engine
             Pressure_Inlet_Label.Name = "Pressure_Inlet_Label";
             Pressure_Inlet_Label.Size = new System.Drawing.Size(124, 16);
             Pressure_Inlet_Label.TabIndex = 0;
-            Pressure_Inlet_Label.Text = (string)ProgramLang.HydroStat.Pressure_Inlet_Result[Settings.LangCode()] + " " + Pressure_Inlet_Test + "Pascal";
+            Pressure_Inlet_Label.Text = ProgramLang.HydroStat.Pressure_Inlet_Result[Settings.LangCode()] + " " + Pressure_Inlet_Test + "Pascal";
             // Massive_Flow_Panel
             Massive_Flow_Panel.BackColor = System.Drawing.Color.MediumAquamarine;
             Massive_Flow_Panel.Controls.Add(Qm_Outlet_Label);
@@ -197,7 +197,7 @@ namespace Sciences_Engine
             Qm_Outlet_Label.Name = "Qm_Outlet_Label";
             Qm_Outlet_Label.Size = new System.Drawing.Size(120, 16);
             Qm_Outlet_Label.TabIndex = 2;
-            Qm_Outlet_Label.Text = (string)ProgramLang.HydroStat.Massive_Flow_Outlet_Result[Settings.LangCode()] + "M3/H";
+            Qm_Outlet_Label.Text = ProgramLang.HydroStat.Massive_Flow_Outlet_Result[Settings.LangCode()] + "M3/H";
             // Qm_Inlet_Label
             Qm_Inlet_Label.AutoSize = true;
             Qm_Inlet_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -206,7 +206,7 @@ namespace Sciences_Engine
             Qm_Inlet_Label.Name = "Qm_Inlet_Label";
             Qm_Inlet_Label.Size = new System.Drawing.Size(124, 16);
             Qm_Inlet_Label.TabIndex = 2;
-            Qm_Inlet_Label.Text = (string)ProgramLang.HydroStat.Massive_Flow_Inlet_Result[Settings.LangCode()] + "M3/H";
+            Qm_Inlet_Label.Text = ProgramLang.HydroStat.Massive_Flow_Inlet_Result[Settings.LangCode()] + "M3/H";
             // Volumic_Flow_Results_Panel
             Volumic_Flow_Results_Panel.BackColor = System.Drawing.Color.MediumAquamarine;
             Volumic_Flow_Results_Panel.Controls.Add(Qv_Outlet_Label);
@@ -249,7 +249,7 @@ namespace Sciences_Engine
             AP_Pump_Label.Name = "AP_Pump_Label";
             AP_Pump_Label.Size = new System.Drawing.Size(49, 16);
             AP_Pump_Label.TabIndex = 6;
-            AP_Pump_Label.Text = (string)ProgramLang.HydroStat.AP_Pump_Result[Settings.LangCode()] + AP_Pump_Test + "Watt";
+            AP_Pump_Label.Text = ProgramLang.HydroStat.AP_Pump_Result[Settings.LangCode()] + AP_Pump_Test + "Watt";
             // UP_Pump_Label
             UP_Pump_Label.AutoSize = true;
             UP_Pump_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -258,7 +258,7 @@ namespace Sciences_Engine
             UP_Pump_Label.Name = "Ap_Motor_Label";
             UP_Pump_Label.Size = new System.Drawing.Size(48, 16);
             UP_Pump_Label.TabIndex = 5;
-            UP_Pump_Label.Text = (string)ProgramLang.HydroStat.UP_Pump_Result[Settings.LangCode()] + " " + UP_Pump_Test + "Watt";
+            UP_Pump_Label.Text = ProgramLang.HydroStat.UP_Pump_Result[Settings.LangCode()] + " " + UP_Pump_Test + "Watt";
             // Q_Results_Panel
             Q_Results_Panel.BackColor = System.Drawing.Color.MediumAquamarine;
             Q_Results_Panel.Location = new System.Drawing.Point(467, 74);
@@ -305,7 +305,7 @@ namespace Sciences_Engine
             Discharge_Height.Name = "Discharge_Height";
             Discharge_Height.Size = new System.Drawing.Size(92, 16);
             Discharge_Height.TabIndex = 1;
-            Discharge_Height.Text = (string)ProgramLang.HydroStat.Height_Outlet_Result[Settings.LangCode()];
+            Discharge_Height.Text = ProgramLang.HydroStat.Height_Outlet_Result[Settings.LangCode()];
             // Aspiration_Height
             Aspiration_Height.AutoSize = true;
             Aspiration_Height.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -314,7 +314,7 @@ namespace Sciences_Engine
             Aspiration_Height.Name = "Aspiration_Height";
             Aspiration_Height.Size = new System.Drawing.Size(94, 16);
             Aspiration_Height.TabIndex = 0;
-            Aspiration_Height.Text = (string)ProgramLang.HydroStat.Height_Inlet_Result[Settings.LangCode()];
+            Aspiration_Height.Text = ProgramLang.HydroStat.Height_Inlet_Result[Settings.LangCode()];
             // Velocity_Results_Panel
             Velocity_Results_Panel.BackColor = System.Drawing.Color.MediumAquamarine;
             Velocity_Results_Panel.Controls.Add(Velocity_Outlet_Label);
@@ -331,7 +331,7 @@ namespace Sciences_Engine
             Velocity_Outlet_Label.Name = "Velocity_Outlet_Label";
             Velocity_Outlet_Label.Size = new System.Drawing.Size(92, 16);
             Velocity_Outlet_Label.TabIndex = 1;
-            Velocity_Outlet_Label.Text = (string)ProgramLang.HydroStat.Velocity_Outlet_Result[Settings.LangCode()] + " " + Velocity_Outlet_Test + "M/s";
+            Velocity_Outlet_Label.Text = ProgramLang.HydroStat.Velocity_Outlet_Result[Settings.LangCode()] + " " + Velocity_Outlet_Test + "M/s";
             // Velocity_Inlet_Label
             Velocity_Inlet_Label.AutoSize = true;
             Velocity_Inlet_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -340,7 +340,7 @@ namespace Sciences_Engine
             Velocity_Inlet_Label.Name = "Velocity_Inlet_Label";
             Velocity_Inlet_Label.Size = new System.Drawing.Size(94, 16);
             Velocity_Inlet_Label.TabIndex = 0;
-            Velocity_Inlet_Label.Text = (string)ProgramLang.HydroStat.Velocity_Inlet_Result[Settings.LangCode()] + Velocity_Inlet_Test + "M/s";
+            Velocity_Inlet_Label.Text = ProgramLang.HydroStat.Velocity_Inlet_Result[Settings.LangCode()] + Velocity_Inlet_Test + "M/s";
             // Close_Button
             Close_Button.Location = new System.Drawing.Point(12, 717);
             Close_Button.Name = "Close_Button";
@@ -365,7 +365,7 @@ namespace Sciences_Engine
             AP_Motor_Label.Name = "Velocity_Outlet_Label";
             AP_Motor_Label.Size = new System.Drawing.Size(92, 16);
             AP_Motor_Label.TabIndex = 1;
-            AP_Motor_Label.Text = (string)ProgramLang.HydroStat.AP_Motor_Result[Settings.LangCode()] + " " + AP_Motor_Test + " Watt";
+            AP_Motor_Label.Text = ProgramLang.HydroStat.AP_Motor_Result[Settings.LangCode()] + " " + AP_Motor_Test + " Watt";
             // UP_Motor_Label
             UP_Motor_Label.AutoSize = true;
             UP_Motor_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -374,7 +374,7 @@ namespace Sciences_Engine
             UP_Motor_Label.Name = "Velocity_Inlet_Label";
             UP_Motor_Label.Size = new System.Drawing.Size(94, 16);
             UP_Motor_Label.TabIndex = 0;
-            UP_Motor_Label.Text = (string)ProgramLang.HydroStat.UP_Motor_Result[Settings.LangCode()] + " " + AP_Pump_Test + " Watt";
+            UP_Motor_Label.Text = ProgramLang.HydroStat.UP_Motor_Result[Settings.LangCode()] + " " + AP_Pump_Test + " Watt";
             // Results_Form
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

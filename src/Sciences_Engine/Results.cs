@@ -255,7 +255,7 @@ namespace Sciences_Engine
             UP_Pump_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             UP_Pump_Label.ForeColor = System.Drawing.Color.White;
             UP_Pump_Label.Location = new System.Drawing.Point(5, 4);
-            UP_Pump_Label.Name = "Ap_Motor_Label";
+            UP_Pump_Label.Name = "UP_Pump_Label";
             UP_Pump_Label.Size = new System.Drawing.Size(48, 16);
             UP_Pump_Label.TabIndex = 5;
             UP_Pump_Label.Text = ProgramLang.HydroStat.UP_Pump_Result[Settings.LangCode()] + " " + UP_Pump_Test + "Watt";
@@ -362,7 +362,7 @@ namespace Sciences_Engine
             AP_Motor_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             AP_Motor_Label.ForeColor = System.Drawing.Color.White;
             AP_Motor_Label.Location = new System.Drawing.Point(4, 19);
-            AP_Motor_Label.Name = "Velocity_Outlet_Label";
+            AP_Motor_Label.Name = "AP_Motor_Label";
             AP_Motor_Label.Size = new System.Drawing.Size(92, 16);
             AP_Motor_Label.TabIndex = 1;
             AP_Motor_Label.Text = ProgramLang.HydroStat.AP_Motor_Result[Settings.LangCode()] + " " + AP_Motor_Test + " Watt";
@@ -371,7 +371,7 @@ namespace Sciences_Engine
             UP_Motor_Label.Font = new System.Drawing.Font("Calibri Light", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             UP_Motor_Label.ForeColor = System.Drawing.Color.White;
             UP_Motor_Label.Location = new System.Drawing.Point(4, 4);
-            UP_Motor_Label.Name = "Velocity_Inlet_Label";
+            UP_Motor_Label.Name = "UP_Motor_Label";
             UP_Motor_Label.Size = new System.Drawing.Size(94, 16);
             UP_Motor_Label.TabIndex = 0;
             UP_Motor_Label.Text = ProgramLang.HydroStat.UP_Motor_Result[Settings.LangCode()] + " " + AP_Pump_Test + " Watt";
